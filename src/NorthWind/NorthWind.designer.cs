@@ -8,6 +8,84 @@ namespace NorthWind
     using System.ComponentModel;
     using System;
 
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Applications")]
+    public class Aspnet_Applications : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+        
+        private System.Guid _ApplicationId;
+        
+        private EntitySet<Aspnet_Paths> _Aspnet_Paths;
+
+        public Aspnet_Applications()
+        {
+            this._Aspnet_Paths = new EntitySet<Aspnet_Paths>(new Action<Aspnet_Paths>(this.attach_Aspnet_Paths), new Action<Aspnet_Paths>(this.detach_Aspnet_Paths));
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ApplicationId", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+        public System.Guid ApplicationId
+        {
+            get
+            {
+                return this._ApplicationId;
+            }
+            set
+            {
+                if ((this._ApplicationId != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ApplicationId = value;
+                    this.SendPropertyChanged("ApplicationId");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="Aspnet_Applications_Aspnet_Paths", Storage="_Aspnet_Paths", ThisKey="ApplicationId", OtherKey="ApplicationId")]
+        public EntitySet<Aspnet_Paths> Aspnet_Paths
+        {
+            get
+            {
+                return this._Aspnet_Paths;
+            }
+            set
+            {
+                this._Aspnet_Paths.Assign(value);
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+        
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void attach_Aspnet_Paths(Aspnet_Paths entity)
+        {
+            this.SendPropertyChanging();
+            entity.Aspnet_Applications = this;
+        }
+        
+        private void detach_Aspnet_Paths(Aspnet_Paths entity)
+        {
+            this.SendPropertyChanging();
+            entity.Aspnet_Applications = null;
+        }
+    }
+
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Paths")]
     public class Aspnet_Paths : INotifyPropertyChanging, INotifyPropertyChanged
     {
@@ -730,6 +808,116 @@ namespace NorthWind
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
+        }
+    }
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Users")]
+    public class Aspnet_Users : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+        
+        private System.Guid _UserId;
+        
+        private EntitySet<Aspnet_PersonalizationPerUser> _Aspnet_PersonalizationPerUser;
+        
+        private EntityRef<Aspnet_Profile> _Aspnet_Profile;
+
+        public Aspnet_Users()
+        {
+            this._Aspnet_PersonalizationPerUser = new EntitySet<Aspnet_PersonalizationPerUser>(new Action<Aspnet_PersonalizationPerUser>(this.attach_Aspnet_PersonalizationPerUser), new Action<Aspnet_PersonalizationPerUser>(this.detach_Aspnet_PersonalizationPerUser));
+            this._Aspnet_Profile = default(EntityRef<Aspnet_Profile>);
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserId", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+        public System.Guid UserId
+        {
+            get
+            {
+                return this._UserId;
+            }
+            set
+            {
+                if ((this._UserId != value))
+                {
+                    this.SendPropertyChanging();
+                    this._UserId = value;
+                    this.SendPropertyChanged("UserId");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="Aspnet_Users_Aspnet_PersonalizationPerUser", Storage="_Aspnet_PersonalizationPerUser", ThisKey="UserId", OtherKey="UserId")]
+        public EntitySet<Aspnet_PersonalizationPerUser> Aspnet_PersonalizationPerUser
+        {
+            get
+            {
+                return this._Aspnet_PersonalizationPerUser;
+            }
+            set
+            {
+                this._Aspnet_PersonalizationPerUser.Assign(value);
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="Aspnet_Users_Aspnet_Profile", Storage="_Aspnet_Profile", ThisKey="UserId", OtherKey="UserId", IsUnique=true, IsForeignKey=false)]
+        public Aspnet_Profile Aspnet_Profile
+        {
+            get
+            {
+                return this._Aspnet_Profile.Entity;
+            }
+            set
+            {
+                Aspnet_Profile previousValue = this._Aspnet_Profile.Entity;
+                if (((previousValue != value) 
+                            || (this._Aspnet_Profile.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._Aspnet_Profile.Entity = null;
+                        previousValue.Aspnet_Users = null;
+                    }
+                    this._Aspnet_Profile.Entity = value;
+                    if ((value != null))
+                    {
+                        value.Aspnet_Users = this;
+                    }
+                    this.SendPropertyChanged("Aspnet_Profile");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+        
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void attach_Aspnet_PersonalizationPerUser(Aspnet_PersonalizationPerUser entity)
+        {
+            this.SendPropertyChanging();
+            entity.Aspnet_Users = this;
+        }
+        
+        private void detach_Aspnet_PersonalizationPerUser(Aspnet_PersonalizationPerUser entity)
+        {
+            this.SendPropertyChanging();
+            entity.Aspnet_Users = null;
         }
     }
 }

@@ -1,3 +1,11 @@
+[assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "FK_Products_Categories", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(WpfApplication1.Categories), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Products))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "CustomerCustomerDemo", "CustomerDemographics", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.CustomerDemographics), "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Customers))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "FK_Orders_Customers", "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(WpfApplication1.Customers), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Orders))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "FK_Employees_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(WpfApplication1.Employees), "Employees1", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Employees))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "FK_Orders_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(WpfApplication1.Employees), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Orders))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "EmployeeTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Employees), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(WpfApplication1.Territories))]
+
 namespace WpfApplication1 {
     public class NORTHWNDEntities : System.Data.Objects.ObjectContext {
         
@@ -1009,6 +1017,192 @@ namespace WpfApplication1 {
                 if ((value != null)) {
                     ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Territories>("NORTHWNDModel.EmployeeTerritories", "Territories", value);
                 }
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Order_Details")]
+    public class Order_Details : System.Data.Objects.DataClasses.EntityObject {
+        
+        private int _OrderID;
+        
+        private int _ProductID;
+        
+        /// <summary>
+        /// There are no comments for Property OrderID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int OrderID {
+            get {
+                return this._OrderID;
+            }
+            set {
+                this.ReportPropertyChanging("OrderID");
+                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+        
+        /// <summary>
+        /// There are no comments for Property ProductID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ProductID {
+            get {
+                return this._ProductID;
+            }
+            set {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Orders")]
+    public class Orders : System.Data.Objects.DataClasses.EntityObject {
+        
+        private int _OrderID;
+        
+        /// <summary>
+        /// There are no comments for Property OrderID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int OrderID {
+            get {
+                return this._OrderID;
+            }
+            set {
+                this.ReportPropertyChanging("OrderID");
+                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Products")]
+    public class Products : System.Data.Objects.DataClasses.EntityObject {
+        
+        private int _ProductID;
+        
+        /// <summary>
+        /// There are no comments for Property ProductID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ProductID {
+            get {
+                return this._ProductID;
+            }
+            set {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Region")]
+    public class Region : System.Data.Objects.DataClasses.EntityObject {
+        
+        private int _RegionID;
+        
+        /// <summary>
+        /// There are no comments for Property RegionID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int RegionID {
+            get {
+                return this._RegionID;
+            }
+            set {
+                this.ReportPropertyChanging("RegionID");
+                this._RegionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("RegionID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Shippers")]
+    public class Shippers : System.Data.Objects.DataClasses.EntityObject {
+        
+        private int _ShipperID;
+        
+        /// <summary>
+        /// There are no comments for Property ShipperID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ShipperID {
+            get {
+                return this._ShipperID;
+            }
+            set {
+                this.ReportPropertyChanging("ShipperID");
+                this._ShipperID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ShipperID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Suppliers")]
+    public class Suppliers : System.Data.Objects.DataClasses.EntityObject {
+        
+        private int _SupplierID;
+        
+        /// <summary>
+        /// There are no comments for Property SupplierID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int SupplierID {
+            get {
+                return this._SupplierID;
+            }
+            set {
+                this.ReportPropertyChanging("SupplierID");
+                this._SupplierID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("SupplierID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORTHWNDModel", Name="Territories")]
+    public class Territories : System.Data.Objects.DataClasses.EntityObject {
+        
+        private string _TerritoryID;
+        
+        /// <summary>
+        /// There are no comments for Property TerritoryID in the schema.
+        /// </summary>
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TerritoryID {
+            get {
+                return this._TerritoryID;
+            }
+            set {
+                this.ReportPropertyChanging("TerritoryID");
+                this._TerritoryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("TerritoryID");
             }
         }
     }

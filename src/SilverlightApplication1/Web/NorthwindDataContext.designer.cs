@@ -35,4 +35,58 @@ namespace SilverlightApplication1.Web {
 			}
 		}
 	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Customers")]
+	public class Customer : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged {
+
+		private static System.ComponentModel.PropertyChangingEventArgs emptyChangingEventArgs = new System.ComponentModel.PropertyChangingEventArgs(System.String.Empty);
+
+		private string _CustomerID;
+
+		private string _CompanyName;
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerID", DbType="NChar(5) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string CustomerID {
+			get {
+				return this._CustomerID;
+			}
+			set {
+				if ((this._CustomerID != value)) {
+					this.SendPropertyChanging();
+					this._CustomerID = value;
+					this.SendPropertyChanged("CustomerID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompanyName", DbType="NVarChar(40) NOT NULL", CanBeNull=false)]
+		public string CompanyName {
+			get {
+				return this._CompanyName;
+			}
+			set {
+				if ((this._CompanyName != value)) {
+					this.SendPropertyChanging();
+					this._CompanyName = value;
+					this.SendPropertyChanged("CompanyName");
+				}
+			}
+		}
+
+		public event System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
+
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging() {
+			if ((this.PropertyChanging != null)) {
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(System.String propertyName) {
+			if ((this.PropertyChanged != null)) {
+				this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
 }
