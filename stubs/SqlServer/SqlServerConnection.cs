@@ -70,7 +70,7 @@ namespace Stubs
             get => sqlite.CommandText;
             set
             {
-                var sql = (value ?? "").Replace("[dbo].", "");
+                var sql = value.Replace("[dbo].", "");
                 var m = top.Match(sql);
                 sqlite.CommandText = m.Success ? "SELECT" + sql.Substring(m.Length) + " LIMIT " + m.Groups[1].Value : sql;
             }

@@ -13,7 +13,9 @@ namespace Northwind.Tests
             var category = Categories.CreateCategories(1, "Beverages");
             var product = new Products { ProductID = 1 };
             category.Products.Add(product);
-            Assert.Contains(product, category.Products);
+            var productsCategory = ((System.Data.Objects.DataClasses.IEntityWithRelationships)product).RelationshipManager
+                .GetRelatedReference<Categories>("NORTHWNDModel.FK_Products_Categories", "Categories");
+            Assert.Same(category, productsCategory.Value);
         }
 
         [Fact]
