@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Northwind.Tests
 {
-    // Job 3: customers through NorthwindDataContext on the SQL Server stand-in.
+    // Customers through NorthwindDataContext on the SQL Server stand-in.
     public class CustomerTests
     {
         [Fact]

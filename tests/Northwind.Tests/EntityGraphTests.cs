@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Northwind.Tests
 {
-    // Job 6: the NORTHWND entity classes keep both ends of their associations in step in memory.
+    // The NORTHWND entity classes keep both ends of their associations in step in memory.
     public class EntityGraphTests
     {
         [Fact]

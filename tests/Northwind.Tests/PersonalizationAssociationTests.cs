@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Northwind.Tests
 {
-    // Job 2: the NorthWind associations keep both ends and the key in step in memory.
+    // The NorthWind associations keep both ends and the key in step in memory.
     public class PersonalizationAssociationTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Northwind.Tests
 {
-    // Job 1: the personalization store through DataContext and GetTable<T>() on the SQL Server stand-in.
+    // The personalization store through DataContext and GetTable<T>() on the SQL Server stand-in.
     public class PersonalizationStoreTests
     {
         [Fact]
