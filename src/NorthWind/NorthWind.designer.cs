@@ -921,4 +921,3 @@ namespace NorthWind
         }
     }
 }
-#pragma warning restore 1591
